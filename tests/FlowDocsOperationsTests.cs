@@ -5,7 +5,7 @@ namespace Flow.Docs.Proxy.Tests {
 
     public class FlowDocsOperationsTests {
         [Fact]
-        public void JobsWork() {
+        public void ProxyConnectsAndCallsTheService() {
             Assert.Throws<System.InvalidOperationException>(() => new FlowDocsOperations("Missing"));
             var address = new EndpointAddress("http://localhost:8734/");
             using (var host = new ServiceHost(typeof(FlowDocsService), address.Uri)) {
